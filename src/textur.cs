@@ -1,0 +1,21 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public partial class textur : MonoBehaviour
+{
+    public virtual void OnMouseEnter()
+    {
+        Debug.Log("adfasdfad");
+        // Needs a GUITexture on this object; without one this line throws.
+        this.GetComponent<GUITexture>().texture = (Texture) hover;
+    }
+
+    public virtual void Main()
+    {
+    }
+
+    public textur()
+    {
+    }
+}
