@@ -4,6 +4,9 @@ using System;
 [Serializable]
 public partial class bord : MonoBehaviour {
 
+	public int type;
+	public Camera cam;
+
 	// Use this for initialization
 	public virtual void Start () {
 

@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class textur : MonoBehaviour
 {
+    public Texture hover;
+
     public virtual void OnMouseEnter()
     {
         Debug.Log("adfasdfad");
