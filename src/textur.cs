@@ -10,7 +10,7 @@ public partial class textur : MonoBehaviour
     {
         Debug.Log("adfasdfad");
         // Needs a GUITexture on this object; without one this line throws.
-        this.GetComponent<GUITexture>().texture = (Texture) hover;
+        this.GetComponent<GUITexture>().texture = hover;
     }
 
     public virtual void Main()
