@@ -16,8 +16,4 @@ public partial class textur : MonoBehaviour
     public virtual void Main()
     {
     }
-
-    public textur()
-    {
-    }
 }
